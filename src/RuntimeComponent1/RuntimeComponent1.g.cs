@@ -328,10 +328,10 @@ namespace RuntimeComponent1.RuntimeComponent1_XamlTypeInfo
             _typeTable[99] = typeof(global::Syncfusion.UI.Xaml.Charts.ChartDock);
             _typeTable[100] = typeof(global::Syncfusion.UI.Xaml.Charts.LegendPosition);
             _typeTable[101] = typeof(global::Windows.UI.Xaml.CornerRadius);
-            _typeTable[102] = typeof(global::RuntimeComponent1.GoldDemandControl);
+            _typeTable[102] = typeof(global::RuntimeComponent1.MyUserControl1);
             _typeTable[103] = typeof(global::Windows.UI.Xaml.Controls.UserControl);
-            _typeTable[104] = typeof(global::System.Collections.Generic.IList<global::RuntimeComponent1.GoldDemand2>);
-            _typeTable[105] = typeof(global::RuntimeComponent1.GoldDemand2);
+            _typeTable[104] = typeof(global::System.Collections.Generic.IList<global::RuntimeComponent1.GoldDemand>);
+            _typeTable[105] = typeof(global::RuntimeComponent1.GoldDemand);
         }
 
         int LookupTypeIndexByName(string typeName)
@@ -405,8 +405,8 @@ namespace RuntimeComponent1.RuntimeComponent1_XamlTypeInfo
         private object Activate_93_ChartAdornmentInfo() { return new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentInfo(); }
         private object Activate_95_ChartTooltip() { return new global::Syncfusion.UI.Xaml.Charts.ChartTooltip(); }
         private object Activate_96_ChartLegend() { return new global::Syncfusion.UI.Xaml.Charts.ChartLegend(); }
-        private object Activate_102_MyUserControl1() { return new global::RuntimeComponent1.GoldDemandControl(); }
-        private object Activate_105_GoldDemand() { return new global::RuntimeComponent1.GoldDemand2(); }
+        private object Activate_102_MyUserControl1() { return new global::RuntimeComponent1.MyUserControl1(); }
+        private object Activate_105_GoldDemand() { return new global::RuntimeComponent1.GoldDemand(); }
 
         private void VectorAdd_3_ChartSeriesCollection(object instance, object item)
         {

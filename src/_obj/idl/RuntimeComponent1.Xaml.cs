@@ -1,9 +1,12 @@
 namespace RuntimeComponent1.RuntimeComponent1_XamlTypeInfo
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal partial class XamlTypeInfoProvider
     {
+        private global::System.Object get_44_ChartSeriesBase_SeriesSelectionBrush(object instance)
+        {
+            global::Syncfusion.UI.Xaml.Charts.ChartSeriesBase that = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesBase)instance;
+            return that.SeriesSelectionBrush;
+        }
         private void set_44_ChartSeriesBase_SeriesSelectionBrush(object instance, global::System.Object Value)
         {
             global::Syncfusion.UI.Xaml.Charts.ChartSeriesBase that = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesBase)instance;

@@ -5,8 +5,6 @@
 
     namespace RuntimeComponent1_XamlTypeInfo
     {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute( "Microsoft.Windows.UI.Xaml.Build.Tasks"," 14.0.0.0")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         partial class XamlTypeInfoProvider
         {
             private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
@@ -893,6 +891,16 @@
                 return xamlType;
             }
         }
+    }
+
+    /// <summary>
+    /// One sector of gold demand and its figure for 2010, a point of MyUserControl1's pie chart.
+    /// </summary>
+    public sealed class GoldDemand
+    {
+        public string Demand { get; set; }
+
+        public double Year2010 { get; set; }
     }
 }
 #pragma warning restore 1591
