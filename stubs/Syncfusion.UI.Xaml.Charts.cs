@@ -4,8 +4,8 @@
 // they keep what is set. Layout figures keep their defaults: measuring and drawing are the renderer's.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Runtime.CompilerServices;
 using Windows.UI.Text;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -43,7 +43,7 @@ namespace Syncfusion.UI.Xaml.Charts
 
     public class ChartSeriesBase : Control
     {
-        private static readonly Dictionary<DependencyObject, double> spacing = new Dictionary<DependencyObject, double>();
+        private static readonly ConditionalWeakTable<DependencyObject, object> spacing = new ConditionalWeakTable<DependencyObject, object>();
 
         public IEnumerable ItemsSource { get; set; }
         public Brush SeriesSelectionBrush { get; set; }
@@ -59,12 +59,12 @@ namespace Syncfusion.UI.Xaml.Charts
 
         public static double GetSpacing(DependencyObject obj)
         {
-            return spacing.TryGetValue(obj, out double value) ? value : 0d;
+            return spacing.TryGetValue(obj, out object value) ? (double)value : 0d;
         }
 
         public static void SetSpacing(DependencyObject obj, double value)
         {
-            spacing[obj] = value;
+            spacing.AddOrUpdate(obj, value);
         }
     }
 

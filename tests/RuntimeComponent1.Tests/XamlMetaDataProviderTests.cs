@@ -42,6 +42,28 @@ public class XamlMetaDataProviderTests
         Assert.NotSame(chart.ActivateInstance(), chart.ActivateInstance());
     }
 
+    [Theory]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartSeriesCollection")]
+    [InlineData("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartAdornment>")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartColorModel")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.Watermark")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartBehaviorsCollection")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.AnnotationCollection")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartVisibleSeriesCollection")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartColumnDefinitions")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartRowDefinitions")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartAxisCollection")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.LabelStyle")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartAxisLabelCollection")]
+    [InlineData("Syncfusion.UI.Xaml.Charts.ChartAdornmentInfo")]
+    public void ReturnTypeStubsWithAnActivatorAreMadeByName(string typeName)
+    {
+        IXamlType type = provider.GetXamlType(typeName);
+
+        Assert.True(type.IsConstructible);
+        Assert.IsType(type.UnderlyingType, type.ActivateInstance());
+    }
+
     [Fact]
     public void UnknownOrEmptyNamesAndTypesGiveNull()
     {

@@ -63,6 +63,7 @@
 
                 case 3:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartSeries>"));
+                    userType.Activator = Activate_3_ChartSeriesCollection;
                     userType.CollectionAdd = VectorAdd_3_ChartSeriesCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -173,6 +174,7 @@
 
                 case 18:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Charts.ChartAdornment>"));
+                    userType.Activator = Activate_18_ObservableCollection;
                     userType.CollectionAdd = VectorAdd_18_ObservableCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -299,6 +301,7 @@
 
                 case 33:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("Object"));
+                    userType.Activator = Activate_33_ChartColorModel;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                     break;
@@ -389,6 +392,7 @@
 
                 case 40:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                    userType.Activator = Activate_40_Watermark;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                     break;
@@ -399,6 +403,7 @@
 
                 case 42:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartBehavior>"));
+                    userType.Activator = Activate_42_ChartBehaviorsCollection;
                     userType.CollectionAdd = VectorAdd_42_ChartBehaviorsCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -432,6 +437,7 @@
 
                 case 47:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.Annotation>"));
+                    userType.Activator = Activate_47_AnnotationCollection;
                     userType.CollectionAdd = VectorAdd_47_AnnotationCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -523,6 +529,7 @@
 
                 case 57:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartSeriesBase>"));
+                    userType.Activator = Activate_57_ChartVisibleSeriesCollection;
                     userType.CollectionAdd = VectorAdd_57_ChartVisibleSeriesCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -544,6 +551,7 @@
 
                 case 60:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartColumnDefinition>"));
+                    userType.Activator = Activate_60_ChartColumnDefinitions;
                     userType.CollectionAdd = VectorAdd_60_ChartColumnDefinitions;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -582,6 +590,7 @@
 
                 case 65:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartRowDefinition>"));
+                    userType.Activator = Activate_65_ChartRowDefinitions;
                     userType.CollectionAdd = VectorAdd_65_ChartRowDefinitions;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -614,6 +623,7 @@
 
                 case 69:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartAxis>"));
+                    userType.Activator = Activate_69_ChartAxisCollection;
                     userType.CollectionAdd = VectorAdd_69_ChartAxisCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -662,6 +672,7 @@
 
                 case 76:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                    userType.Activator = Activate_76_LabelStyle;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                     break;
@@ -709,6 +720,7 @@
 
                 case 82:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Charts.ChartAxisLabel>"));
+                    userType.Activator = Activate_82_ChartAxisLabelCollection;
                     userType.CollectionAdd = VectorAdd_82_ChartAxisLabelCollection;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -785,6 +797,7 @@
 
                 case 93:
                     userType = new global::RuntimeComponent1.RuntimeComponent1_XamlTypeInfo.XamlUserType(this, xamlTypeName, underlyingType , GetXamlTypeByName("Syncfusion.UI.Xaml.Charts.ChartAdornmentInfoBase"));
+                    userType.Activator = Activate_93_ChartAdornmentInfo;
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                     break;
