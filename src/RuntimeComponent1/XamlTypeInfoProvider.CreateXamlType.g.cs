@@ -1,8 +1,6 @@
 #pragma warning disable 1591
-   namespace RuntimeComponent1
+namespace RuntimeComponent1
 {
-    #pragma warning disable 1591 // Disable missing doc comment warnings
-
     namespace RuntimeComponent1_XamlTypeInfo
     {
         partial class XamlTypeInfoProvider
@@ -904,16 +902,6 @@
                 return xamlType;
             }
         }
-    }
-
-    /// <summary>
-    /// One sector of gold demand and its figure for 2010, a point of MyUserControl1's pie chart.
-    /// </summary>
-    public sealed class GoldDemand
-    {
-        public string Demand { get; set; }
-
-        public double Year2010 { get; set; }
     }
 }
 #pragma warning restore 1591
