@@ -1,6 +1,6 @@
 // Stand-in for the UWP XAML framework (Windows.UI.Xaml, Windows.UI.Text, Windows.Foundation), the host
 // that loads RuntimeComponent1 and is not available here. It holds only the types and members that the
-// component and its jobs name; parsing XAML, layout and drawing stay the host's and are not rebuilt.
+// component names; parsing XAML, layout and drawing stay the host's and are not rebuilt.
 using System;
 
 namespace Windows.Foundation

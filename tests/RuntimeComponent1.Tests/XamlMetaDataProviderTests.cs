@@ -233,7 +233,7 @@ public class XamlMetaDataProviderTests
     }
 
     [Fact]
-    public void GoldDemandControlHoldsItsFiguresForBinding()
+    public void MyUserControl1HoldsItsFiguresForBinding()
     {
         IXamlType controlType = provider.GetXamlType("RuntimeComponent1.MyUserControl1");
         var control = Assert.IsType<MyUserControl1>(controlType.ActivateInstance());
